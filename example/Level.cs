@@ -36,7 +36,10 @@ public static class Level
         if (float.TryParse(arg, NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds))
         {
             Time.deltaTime = seconds * Time.timeScale;
-            Timer.SendMessage("Update");
+            if (Timer.enabled)
+            {
+                Timer.SendMessage("Update");
+            }
         }
         else if (arg == "LFinish")
         {

@@ -32,6 +32,7 @@ public class timermore : MonoBehaviour
         {
             levelfail.SetActive(true);
             Time.timeScale = 0;
+            enabled = false;
             AdsManager.Instance.ShowHeyzappadd();
             AdsManager.Instance.DestroyNativeSmallBottomCentre();
             AdsManager.Instance.ShownativeaddLargeTopLeft();

@@ -53,5 +53,9 @@ public class LevelTests
         Level.Play("126");
         Assert.True(Level.Timer.levelfail.activeSelf);
         Assert.Equal(0, Time.timeScale);
+        var ads = new System.IO.StringWriter();
+        System.Console.SetOut(ads);
+        Level.Play("1");
+        Assert.Equal("", ads.ToString());
     }
 }
