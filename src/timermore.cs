@@ -10,25 +10,24 @@ public class timermore : MonoBehaviour
 {
 
     public Text Timertext;
-    private float StartTime;
+    private float TimeLeft;
     public GameObject levelfail;
 
     void Start()
     {
-        StartTime = 160;
+        TimeLeft = 160;
     }
 
     void Update()
     {
 
-        StartTime -= Time.deltaTime;
-        // Despite the names, this is whole minutes and the next is leftover seconds: 125.7 gives 2
-        // and 5.
-        string Seconds = ((int)StartTime / 60).ToString();
-        string Minutes = ((int)StartTime % 60).ToString("0");
-        Timertext.text = Seconds + ":" + Minutes;
+        TimeLeft -= Time.deltaTime;
+        // Whole minutes, then leftover seconds: 125.7 gives 2 and 5.
+        string Minutes = ((int)TimeLeft / 60).ToString();
+        string Seconds = ((int)TimeLeft % 60).ToString("0");
+        Timertext.text = Minutes + ":" + Seconds;
 
-        if (StartTime < 0)
+        if (TimeLeft < 0)
         {
             levelfail.SetActive(true);
             Time.timeScale = 0;
