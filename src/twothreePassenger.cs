@@ -41,20 +41,20 @@ public class twothreePassenger : MonoBehaviour {
 	void Update () {
 		
 	}
-    public void OnTriggerEnter(Collider Bus)
+    public void OnTriggerEnter(Collider other)
     {
 
 
         // Tags must match exactly, so "Finish" and "Finished" are separate checkpoints with their
         // own groups.
-        if (Bus.gameObject.tag == "Start")
+        if (other.gameObject.tag == "Start")
         {
 
             PoliceMan1.enabled = true;
             policeMan2.enabled = true;
         }
 
-        else if (Bus.gameObject.tag == "Finish")
+        else if (other.gameObject.tag == "Finish")
         {
             policeman6.enabled = true;
             policeman7.enabled = true;
@@ -63,7 +63,7 @@ public class twothreePassenger : MonoBehaviour {
 
 
 
-        else if (Bus.gameObject.tag == "StartTag")
+        else if (other.gameObject.tag == "StartTag")
         {
             policeman3.enabled = true;
             PoliceMan4.enabled = true;
@@ -71,14 +71,14 @@ public class twothreePassenger : MonoBehaviour {
         }
 
 
-        else if (Bus.gameObject.tag == "Finished")
+        else if (other.gameObject.tag == "Finished")
         {
             policeman8.enabled = true;
             policeman9.enabled = true;
             policeman10.enabled = true;
         }
 
-        else if (Bus.gameObject.tag == "fail")
+        else if (other.gameObject.tag == "fail")
         {
             // A time scale of zero stops physics and time-based movement while the fail panel
             // shows.
@@ -104,10 +104,10 @@ public class twothreePassenger : MonoBehaviour {
     /// The finish is a solid collider rather than a trigger, so it is handled here and not in
     /// OnTriggerEnter.
     /// </summary>
-    public void OnCollisionEnter(Collision Bus)
+    public void OnCollisionEnter(Collision collision)
     {
 
-        if (Bus.gameObject.tag == "LFinish")
+        if (collision.gameObject.tag == "LFinish")
         {
             Time.timeScale = 0;
             lcomplete.SetActive(true);
